@@ -50,7 +50,7 @@ namespace WindowsMedia
 
 		[MethodImpl( MethodImplOptions.PreserveSig )]
 		int SetBitrate(
-			[In] int pdwBitrate
+			[In] int dwBitrate
 			);
 
 		[MethodImpl( MethodImplOptions.PreserveSig )]
